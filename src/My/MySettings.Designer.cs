@@ -1,0 +1,45 @@
+namespace DsPM_Repair.My
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static bool addedHandler;
+        private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+
+        private static object addedHandlerLockObject = ((object)(new object()));
+
+        public MySettings()
+        {
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        private static void AutoSaveSettings(object sender, global::System.EventArgs e)
+        {
+            if (MyProject.Application.SaveMySettingsOnExit)
+            {
+                MySettingsProperty.Settings.Save();
+            }
+        }
+
+        public static MySettings Default
+        {
+            get
+            {
+                if (!addedHandler)
+                {
+                    lock (addedHandlerLockObject)
+                    {
+                        if (!addedHandler)
+                        {
+                            MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
+                            addedHandler = true;
+                        }
+                    }
+                }
+                return defaultInstance;
+            }
+        }
+    }
+}
