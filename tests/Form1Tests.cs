@@ -11,6 +11,7 @@ namespace DsPM_Repair.Tests
     {
         private const string AppPathKey = "SOFTWARE\\WOW6432Node\\Microsoft\\Windows\\CurrentVersion\\App Paths\\PMAGIC_P.EXE";
         private const string ClassKey = "WOW6432Node\\CLSID\\{CD7791B9-43FD-42C5-AE42-8DD2811F0419}\\InprocServer32";
+        private const string ExePath = "C:\\Program Files (x86)\\Product\\Product.exe";
         private const string ServerPath = "C:\\Program Files (x86)\\Product\\Server.dll";
 
         public Form1Tests()
@@ -93,7 +94,7 @@ namespace DsPM_Repair.Tests
         [Fact]
         public void Load_ClosesTheFormWhenTheClassKeyIsMissing()
         {
-            SetRegistry("C:\\Product\\Product.exe", false, null, null);
+            SetRegistry(ExePath, false, null, null);
             var form = new Form1();
 
             Assert.Equal(new[] { "注意" }, Show(form));
@@ -107,7 +108,7 @@ namespace DsPM_Repair.Tests
         [InlineData(null, null, false, false, false)]
         public void Load_EnablesTheChoicesTheClassKeyAllows(string defaultValue, string bak, bool repair, bool restore, bool execute)
         {
-            SetRegistry("C:\\Product\\Product.exe", true, defaultValue, bak);
+            SetRegistry(ExePath, true, defaultValue, bak);
             using (var form = new Form1())
             {
                 List<string> titles = Show(form);
@@ -122,7 +123,7 @@ namespace DsPM_Repair.Tests
         [Fact]
         public void Repair_BacksTheDefaultValueUpAndBlanksIt()
         {
-            SetRegistry("C:\\Product\\Product.exe", true, ServerPath, null);
+            SetRegistry(ExePath, true, ServerPath, null);
             var form = new Form1();
 
             Show(form, () =>
@@ -139,7 +140,7 @@ namespace DsPM_Repair.Tests
         [Fact]
         public void Restore_PutsTheBackupBackAndDeletesIt()
         {
-            SetRegistry("C:\\Product\\Product.exe", true, "", ServerPath);
+            SetRegistry(ExePath, true, "", ServerPath);
             var form = new Form1();
 
             Show(form, () =>
@@ -156,7 +157,7 @@ namespace DsPM_Repair.Tests
         [Fact]
         public void Cancel_ClosesTheFormAndLeavesTheRegistry()
         {
-            SetRegistry("C:\\Product\\Product.exe", true, ServerPath, "C:\\Old\\Server.dll");
+            SetRegistry(ExePath, true, ServerPath, "C:\\Old\\Server.dll");
             var form = new Form1();
 
             Show(form, () => form.Button2.PerformClick());
