@@ -114,6 +114,10 @@ namespace DsPM_Repair
             {
                 Interaction.MsgBox("処理に失敗しました\r\n再起動してお試しください", MsgBoxStyle.OkOnly, "情報");
             }
+            finally
+            {
+                regKey?.Close();
+            }
         }
 
         private bool ExistDsPM()

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -132,6 +133,9 @@ namespace DsPM_Repair.Tests
                 form.Button1.PerformClick();
             });
 
+            // The written key is closed when the job is done, so the backup is already on disk.
+            string values = Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "ClassesRoot", ClassKey.ToLowerInvariant().Replace('\\', Path.DirectorySeparatorChar), "values.xml");
+            Assert.Contains("(bak)", File.ReadAllText(values));
             Assert.Equal(ServerPath, ClassValue("(bak)"));
             Assert.Equal("", ClassValue(""));
             Assert.True(form.IsDisposed);
