@@ -9,8 +9,8 @@ namespace DsPM_Repair
     {
         private string keyValue;
         private RegistryKey regKey;
-        private string tmp1;
-        private string tmp2;
+        private string defaultValue;
+        private string backupValue;
 
         public Form1()
         {
@@ -48,15 +48,15 @@ namespace DsPM_Repair
             {
                 // GetValue with "" reads the key's default value; a missing value yields an empty
                 // string, which disables that choice below.
-                tmp1 = Conversions.ToString(regKey.GetValue("", ""));
-                tmp2 = Conversions.ToString(regKey.GetValue("(bak)", ""));
+                defaultValue = Conversions.ToString(regKey.GetValue("", ""));
+                backupValue = Conversions.ToString(regKey.GetValue("(bak)", ""));
                 regKey.Close();
 
-                if (string.IsNullOrEmpty(tmp1))
+                if (string.IsNullOrEmpty(defaultValue))
                 {
                     RadioButton1.Enabled = false;
                 }
-                if (string.IsNullOrEmpty(tmp2))
+                if (string.IsNullOrEmpty(backupValue))
                 {
                     RadioButton2.Enabled = false;
                 }
@@ -97,12 +97,12 @@ namespace DsPM_Repair
                         // The current default value is copied into "(bak)" before the default is
                         // blanked, so a later restore can put it back; reversing these two writes
                         // would lose it.
-                        regKey.SetValue("(bak)", tmp1);
+                        regKey.SetValue("(bak)", defaultValue);
                         regKey.SetValue("", "");
                     }
                     else if (RadioButton2.Checked)
                     {
-                        regKey.SetValue("", tmp2);
+                        regKey.SetValue("", backupValue);
                         // Passing false means a missing "(bak)" value does not throw.
                         regKey.DeleteValue("(bak)", false);
                     }
