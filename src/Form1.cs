@@ -7,7 +7,7 @@ namespace DsPM_Repair
 {
     public partial class Form1
     {
-        private string keyValue;
+        private string classKeyPath;
         private RegistryKey regKey;
         private string defaultValue;
         private string backupValue;
@@ -29,11 +29,11 @@ namespace DsPM_Repair
             // 32-bit view used for the install check.
             if (Environment.Is64BitOperatingSystem)
             {
-                keyValue = "WOW6432Node\\CLSID\\{CD7791B9-43FD-42C5-AE42-8DD2811F0419}\\InprocServer32";
+                classKeyPath = "WOW6432Node\\CLSID\\{CD7791B9-43FD-42C5-AE42-8DD2811F0419}\\InprocServer32";
             }
             else
             {
-                keyValue = "CLSID\\{CD7791B9-43FD-42C5-AE42-8DD2811F0419}\\InprocServer32";
+                classKeyPath = "CLSID\\{CD7791B9-43FD-42C5-AE42-8DD2811F0419}\\InprocServer32";
             }
 
             if (!ExistDsPM())
@@ -43,7 +43,7 @@ namespace DsPM_Repair
                 return;
             }
 
-            regKey = Registry.ClassesRoot.OpenSubKey(keyValue, false);
+            regKey = Registry.ClassesRoot.OpenSubKey(classKeyPath, false);
             if (regKey != null)
             {
                 // GetValue with "" reads the key's default value; a missing value yields an empty
@@ -87,7 +87,7 @@ namespace DsPM_Repair
         /// </summary>
         private void Button1_Click(object sender, EventArgs e)
         {
-            regKey = Registry.ClassesRoot.OpenSubKey(keyValue, true);
+            regKey = Registry.ClassesRoot.OpenSubKey(classKeyPath, true);
             try
             {
                 if (regKey != null)
