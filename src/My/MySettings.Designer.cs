@@ -7,7 +7,7 @@ namespace DsPM_Repair.My
         private static bool addedHandler;
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
 
-        private static object addedHandlerLockObject = ((object)(new object()));
+        private static object addedHandlerLockObject = new object();
 
         public MySettings()
         {
